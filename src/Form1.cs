@@ -498,7 +498,7 @@ namespace resource
         /// </summary>
         private void opacitySet(float value)
         {
-            Opacity = value / 100;
+            Opacity = value / 100d;
             foreach (ToolStripMenuItem item in opacityToolStripMenuItem.DropDownItems)
             {
                 item.Checked = false;

@@ -1,3 +1,4 @@
+using System.Configuration;
 using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
@@ -20,6 +21,14 @@ namespace tests
         {
             Form1.global.instance.Clear();
             Form1.global.netCounter.Clear();
+        }
+
+        public static ApplicationSettingsBase Settings
+        {
+            get
+            {
+                return (ApplicationSettingsBase)typeof(Form1).Assembly.GetType("resource.Properties.Settings").GetProperty("Default").GetValue(null);
+            }
         }
 
         public static Form1 Load()

@@ -1,0 +1,57 @@
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace tests
+{
+    public class SettingsTests
+    {
+        [Fact]
+        public void SaveSettingsIsRestoredByTheNextStart()
+        {
+            try
+            {
+                var form = Widget.Load();
+                form.Size = new Size(300, 170);
+                form.Location = new Point(40, 30);
+                Widget.Item(form, "topToolStripMenuItem").PerformClick();
+                Widget.Item(form, "othersToolStripMenuItem", "hDDLedToolStripMenuItem").PerformClick();
+                Widget.Item(form, "othersToolStripMenuItem", "networkLedToolStripMenuItem").PerformClick();
+                Widget.Item(form, "opacityToolStripMenuItem", "toolStripOpa80").PerformClick();
+                Widget.Item(form, "maxRateToolStripMenuItem", "mbytes10").PerformClick();
+                Widget.Item(form, "onOffToolStripMenuItem", "memoryToolStripMenuItem").PerformClick();
+                Widget.Item(form, "onOffToolStripMenuItem", "diskToolStripMenuItem").PerformClick();
+                Widget.Item(form, "showHideToolStripMenuItem").PerformClick();
+                Widget.Item(form, "saveSettingsToolStripMenuItem").PerformClick();
+                form.Close();
+                Widget.Settings.Reload();
+
+                var next = Widget.Load();
+                Assert.Equal(new Size(300, 170), next.Size);
+                Assert.Equal(new Point(40, 30), next.Location);
+                Assert.True(next.TopMost);
+                Assert.True(Widget.Item(next, "topToolStripMenuItem").Checked);
+                Assert.True(Widget.Item(next, "othersToolStripMenuItem", "hDDLedToolStripMenuItem").Checked);
+                Assert.True(Widget.Item(next, "othersToolStripMenuItem", "networkLedToolStripMenuItem").Checked);
+                Assert.False(Widget.Item(next, "showHideToolStripMenuItem").Checked);
+                Assert.Equal(0.8, next.Opacity);
+                Assert.Equal(new[] { "80%" }, Checked(next, "opacityToolStripMenuItem"));
+                Assert.Equal(10485760f, resource.Form1.global.maxRate);
+                Assert.Equal(new[] { "10 Mbyte/s" }, Checked(next, "maxRateToolStripMenuItem"));
+                Assert.Equal(new[] { "CPU", "Network" }, Checked(next, "onOffToolStripMenuItem"));
+                Assert.Equal(Color.Red, Widget.Field<PictureBox>(next, "pBoxMemory").BackColor);
+                next.Close();
+            }
+            finally
+            {
+                Widget.Settings.Reset();
+            }
+        }
+
+        static string[] Checked(resource.Form1 form, string menu)
+        {
+            return Widget.Item(form, menu).DropDownItems.OfType<ToolStripMenuItem>().Where(i => i.Checked).Select(i => i.Text).ToArray();
+        }
+    }
+}
