@@ -38,7 +38,7 @@ namespace tests
             Assert.True(visible);
             Assert.Equal(new Size(200, 100), size);
             Assert.Equal(Color.Green.ToArgb(), tray.ToArgb());
-            Assert.Equal("Version: " + Application.ProductVersion, version);
+            Assert.Equal("Version: " + Widget.Version, version);
             Assert.True(timerRuns);
         }
     }

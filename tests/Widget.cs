@@ -1,5 +1,8 @@
+using System;
 using System.Configuration;
+using System.Diagnostics;
 using System.Drawing;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using resource;
@@ -22,6 +25,14 @@ namespace tests
             Form1.global.instance.Clear();
             Form1.global.netCounter.Clear();
         }
+
+        /// <summary>
+        /// Application.ProductName and ProductVersion as Form1 sees them: under Mono they come from
+        /// the calling assembly when the test host has no entry assembly.
+        /// </summary>
+        public static readonly string Product = typeof(Form1).Assembly.GetCustomAttribute<AssemblyProductAttribute>().Product;
+
+        public static readonly string Version = typeof(Form1).Assembly.GetCustomAttribute<AssemblyInformationalVersionAttribute>().InformationalVersion;
 
         public static ApplicationSettingsBase Settings
         {
@@ -58,6 +69,47 @@ namespace tests
         {
             var top = (ToolStripMenuItem)form.ContextMenuStrip.Items[menu];
             return item == null ? top : (ToolStripMenuItem)top.DropDownItems[item];
+        }
+
+        public static string TrayText(Form1 form)
+        {
+            return Field<NotifyIcon>(form, "notifyIcon1").Text;
+        }
+
+        /// <summary>
+        /// A counter of this test process, in the place where Windows keeps it; Mono lacks some
+        /// categories and keeps those it creates per process.
+        /// </summary>
+        public static PerformanceCounter Counter(string category, string counter, string instance = "")
+        {
+            if (!PerformanceCounterCategory.Exists(category))
+            {
+                var data = new CounterCreationDataCollection();
+                data.Add(new CounterCreationData(counter, counter, PerformanceCounterType.NumberOfItems64));
+                PerformanceCounterCategory.Create(category, category, PerformanceCounterCategoryType.MultiInstance, data);
+            }
+            return new PerformanceCounter(category, counter, instance, false);
+        }
+
+        /// <summary>
+        /// Runs the action and closes every dialog with this title that it opens; true if one opened.
+        /// </summary>
+        public static bool Dialog(string title, Action action)
+        {
+            bool seen = false;
+            var closer = new Timer { Interval = 200 };
+            closer.Tick += (s, e) =>
+            {
+                foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Text == title).ToArray())
+                {
+                    seen = true;
+                    dialog.Close();
+                }
+            };
+            closer.Start();
+            action();
+            closer.Stop();
+            return seen;
         }
 
         public static Color Colour(Icon icon)
