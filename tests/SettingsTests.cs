@@ -1,5 +1,4 @@
 using System.Drawing;
-using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -36,10 +35,10 @@ namespace tests
                 Assert.True(Widget.Item(next, "othersToolStripMenuItem", "networkLedToolStripMenuItem").Checked);
                 Assert.False(Widget.Item(next, "showHideToolStripMenuItem").Checked);
                 Assert.Equal(0.8, next.Opacity);
-                Assert.Equal(new[] { "80%" }, Checked(next, "opacityToolStripMenuItem"));
+                Assert.Equal(new[] { "80%" }, Widget.Checked(next, "opacityToolStripMenuItem"));
                 Assert.Equal(10485760f, resource.Form1.global.maxRate);
-                Assert.Equal(new[] { "10 Mbyte/s" }, Checked(next, "maxRateToolStripMenuItem"));
-                Assert.Equal(new[] { "CPU", "Network" }, Checked(next, "onOffToolStripMenuItem"));
+                Assert.Equal(new[] { "10 Mbyte/s" }, Widget.Checked(next, "maxRateToolStripMenuItem"));
+                Assert.Equal(new[] { "CPU", "Network" }, Widget.Checked(next, "onOffToolStripMenuItem"));
                 Assert.Equal(Color.Red, Widget.Field<PictureBox>(next, "pBoxMemory").BackColor);
                 next.Close();
             }
@@ -49,9 +48,24 @@ namespace tests
             }
         }
 
-        static string[] Checked(resource.Form1 form, string menu)
+        [Fact]
+        public void SavedValuesOutsideTheMenusApplyButCheckNoItem()
         {
-            return Widget.Item(form, menu).DropDownItems.OfType<ToolStripMenuItem>().Where(i => i.Checked).Select(i => i.Text).ToArray();
+            try
+            {
+                Widget.Settings["Opacity"] = 0.75;
+                Widget.Settings["maxRate"] = 1000000f;
+                var form = Widget.Load();
+                Assert.Equal(0.75, form.Opacity);
+                Assert.Empty(Widget.Checked(form, "opacityToolStripMenuItem"));
+                Assert.Equal(1000000f, resource.Form1.global.maxRate);
+                Assert.Empty(Widget.Checked(form, "maxRateToolStripMenuItem"));
+                form.Close();
+            }
+            finally
+            {
+                Widget.Settings.Reset();
+            }
         }
     }
 }

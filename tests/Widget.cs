@@ -17,11 +17,18 @@ namespace tests
         const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
 
         /// <summary>
-        /// Form1 keeps its interface list in statics; each Load appends to it, so a test that
-        /// loads a new form starts from an empty list, as a new process would.
+        /// Form1 keeps its interface list and last readings in statics; each Load appends to the
+        /// list, so a test that loads a new form starts from them empty, as a new process would,
+        /// and with no form left open by another test.
         /// </summary>
         public static void ResetGlobals()
         {
+            foreach (Form open in Application.OpenForms.Cast<Form>().ToArray())
+            {
+                open.Close();
+            }
+            Form1.global.hddPrev = 0;
+            Form1.global.networkPrev = 0;
             Form1.global.instance.Clear();
             Form1.global.netCounter.Clear();
         }
@@ -47,6 +54,17 @@ namespace tests
             ResetGlobals();
             var form = new Form1();
             form.Show();
+            return form;
+        }
+
+        /// <summary>
+        /// A form with the CPU meter off: Mono's processor counter gives garbage, and so makes
+        /// timer1_Tick stop early, when it is read twice within a few milliseconds.
+        /// </summary>
+        public static Form1 Quiet()
+        {
+            var form = Load();
+            Item(form, "onOffToolStripMenuItem", "cPUToolStripMenuItem").PerformClick();
             return form;
         }
 
@@ -92,6 +110,26 @@ namespace tests
         }
 
         /// <summary>
+        /// Puts one interface of this process in place of the machine's, as initNetCounter would.
+        /// </summary>
+        public static PerformanceCounter Network()
+        {
+            ResetGlobals();
+            var counter = Counter("Test Network Interface", "Bytes Total/sec", "test");
+            Form1.global.instance.Add("test");
+            Form1.global.netCounter.Add(counter);
+            return counter;
+        }
+
+        /// <summary>
+        /// Raises a mouse event on a control as Windows would, through its designer-wired handlers.
+        /// </summary>
+        public static void Mouse(Control control, string evt, MouseButtons button, int x = 5, int y = 5)
+        {
+            typeof(Control).GetMethod("On" + evt, Private).Invoke(control, new object[] { new MouseEventArgs(button, 1, x, y, 0) });
+        }
+
+        /// <summary>
         /// Runs the action and closes every dialog with this title that it opens; true if one opened.
         /// </summary>
         public static bool Dialog(string title, Action action)
@@ -110,6 +148,11 @@ namespace tests
             action();
             closer.Stop();
             return seen;
+        }
+
+        public static string[] Checked(Form1 form, string menu)
+        {
+            return Item(form, menu).DropDownItems.OfType<ToolStripMenuItem>().Where(i => i.Checked).Select(i => i.Text).ToArray();
         }
 
         public static Color Colour(Icon icon)

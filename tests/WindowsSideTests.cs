@@ -18,7 +18,7 @@ namespace tests
         public void MemoryMeterShowsTheUsedShareOfPhysicalMemory()
         {
             var available = Widget.Counter("Memory", "Available MBytes");
-            var form = Widget.Load();
+            var form = Widget.Quiet();
             available.RawValue = (long)(Form1.global.totalRam * 0.255f);
             Widget.Tick(form);
             Assert.Equal(75, Widget.Field<ProgressBar>(form, "pbMemory").Value);
@@ -30,7 +30,7 @@ namespace tests
         public void DiskMeterCapsTheBarButNotTheTooltip()
         {
             var diskTime = Widget.Counter("PhysicalDisk", "% Disk Time", "_Total");
-            var form = Widget.Load();
+            var form = Widget.Quiet();
             diskTime.RawValue = 150;
             Widget.Tick(form);
             Assert.Equal(100, Widget.Field<ProgressBar>(form, "pbDisk").Value);
@@ -53,6 +53,23 @@ namespace tests
             autostart.PerformClick();
             Assert.Null(Registry.CurrentUser.OpenSubKey(Run).GetValue(Widget.Product));
             form.Close();
+        }
+
+        [Fact]
+        public void AutostartWithoutTheRunKeyShowsAnError()
+        {
+            Registry.CurrentUser.DeleteSubKeyTree(Run, false);
+            var form = Widget.Load();
+            try
+            {
+                Assert.False(Widget.Item(form, "othersToolStripMenuItem", "autostartToolStripMenuItem").Checked);
+                Assert.True(Widget.Dialog(Widget.Product + " Error", Widget.Item(form, "othersToolStripMenuItem", "autostartToolStripMenuItem").PerformClick));
+            }
+            finally
+            {
+                Registry.CurrentUser.CreateSubKey(Run).Close();
+                form.Close();
+            }
         }
 
         [Fact]
