@@ -78,17 +78,12 @@ namespace tests
             Widget.Tick(form);
         }
 
-        static int Tray(Form1 form)
-        {
-            return Widget.Colour(Widget.Field<NotifyIcon>(form, "notifyIcon1").Icon).ToArgb();
-        }
-
         [Fact]
         public void OneMeterAboveTheAlarmLevelShowsItsLetter()
         {
             var form = AlarmForm();
             Read(form, 50, 150);
-            Assert.Equal(LetterD, Tray(form));
+            Assert.Equal(LetterD, Widget.Tray(form));
             Assert.StartsWith(Widget.Product + "\r\nMemory: 50 %", Widget.TrayText(form));
             form.Close();
         }
@@ -98,17 +93,17 @@ namespace tests
         {
             var form = AlarmForm();
             Read(form, 90, 90);
-            Assert.Equal(Green, Tray(form));
+            Assert.Equal(Green, Widget.Tray(form));
             Read(form, 95, 0);
-            Assert.Equal(LetterM, Tray(form));
+            Assert.Equal(LetterM, Widget.Tray(form));
             Read(form, 95, 150);
-            Assert.Equal(Red, Tray(form));
+            Assert.Equal(Red, Widget.Tray(form));
             Widget.Item(form, "onOffToolStripMenuItem", "diskToolStripMenuItem").PerformClick();
             Read(form, 95, 150);
-            Assert.Equal(LetterM, Tray(form));
+            Assert.Equal(LetterM, Widget.Tray(form));
             Widget.Item(form, "onOffToolStripMenuItem", "memoryToolStripMenuItem").PerformClick();
             Read(form, 95, 150);
-            Assert.Equal(Green, Tray(form));
+            Assert.Equal(Green, Widget.Tray(form));
             form.Close();
         }
 

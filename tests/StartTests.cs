@@ -17,7 +17,7 @@ namespace tests
             Form1 form = null;
             bool visible = false, timerRuns = false;
             Size size = Size.Empty;
-            Color tray = Color.Empty;
+            int tray = 0;
             string version = null;
             var probe = new Timer { Interval = 100 };
             probe.Tick += (s, e) =>
@@ -26,7 +26,7 @@ namespace tests
                 form = (Form1)Application.OpenForms[0];
                 visible = form.Visible;
                 size = form.Size;
-                tray = Widget.Colour(Widget.Field<NotifyIcon>(form, "notifyIcon1").Icon);
+                tray = Widget.Tray(form);
                 version = Widget.Item(form, "aboutToolStripMenuItem", "versionToolStripMenuItem").Text;
                 timerRuns = Widget.Field<Timer>(form, "timer1").Enabled;
                 Application.Exit();
@@ -37,7 +37,7 @@ namespace tests
 
             Assert.True(visible);
             Assert.Equal(new Size(200, 100), size);
-            Assert.Equal(Color.Green.ToArgb(), tray.ToArgb());
+            Assert.Equal(Color.Green.ToArgb(), tray);
             Assert.Equal("Version: " + Widget.Version, version);
             Assert.True(timerRuns);
         }

@@ -58,8 +58,9 @@ namespace tests
         }
 
         /// <summary>
-        /// A form with the CPU meter off: Mono's processor counter gives garbage, and so makes
-        /// timer1_Tick stop early, when it is read twice within a few milliseconds.
+        /// A form with the CPU meter off: Mono's processor counter can read below 0 (on an idle
+        /// machine, or read twice within a few milliseconds), and the bar's exception then ends
+        /// timer1_Tick before the other meters.
         /// </summary>
         public static Form1 Quiet()
         {
@@ -155,9 +156,12 @@ namespace tests
             return Item(form, menu).DropDownItems.OfType<ToolStripMenuItem>().Where(i => i.Checked).Select(i => i.Text).ToArray();
         }
 
-        public static Color Colour(Icon icon)
+        /// <summary>
+        /// The colour of the tray icon: each placeholder icon has its own.
+        /// </summary>
+        public static int Tray(Form1 form)
         {
-            return icon.ToBitmap().GetPixel(8, 8);
+            return Field<NotifyIcon>(form, "notifyIcon1").Icon.ToBitmap().GetPixel(8, 8).ToArgb();
         }
     }
 }

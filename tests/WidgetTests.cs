@@ -8,11 +8,6 @@ namespace tests
 {
     public class WidgetTests
     {
-        static int Tray(Form1 form)
-        {
-            return Widget.Colour(Widget.Field<NotifyIcon>(form, "notifyIcon1").Icon).ToArgb();
-        }
-
         [Fact]
         public void PeekHidesTheWidgetAndCountsDownInTheTray()
         {
@@ -23,7 +18,7 @@ namespace tests
             Assert.True(timer2.Enabled);
             foreach (Color step in new[] { Color.DeepSkyBlue, Color.Blue, Color.Navy })
             {
-                Assert.Equal(step.ToArgb(), Tray(form));
+                Assert.Equal(step.ToArgb(), Widget.Tray(form));
                 Widget.Call(form, "timer2_Tick", timer2, EventArgs.Empty);
             }
             Assert.True(form.Visible);
