@@ -55,7 +55,7 @@ namespace tests
             Widget.Tick(form);
             Assert.Equal(100, Widget.Field<ProgressBar>(form, "pbNet").Value);
 
-            Widget.ResetGlobals();
+            Form1.global.instance.Clear();
             Widget.Tick(form);
             Assert.DoesNotContain("Network", Widget.TrayText(form));
             form.Close();

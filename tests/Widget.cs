@@ -115,7 +115,8 @@ namespace tests
         /// </summary>
         public static PerformanceCounter Network()
         {
-            ResetGlobals();
+            Form1.global.instance.Clear();
+            Form1.global.netCounter.Clear();
             var counter = Counter("Test Network Interface", "Bytes Total/sec", "test");
             Form1.global.instance.Add("test");
             Form1.global.netCounter.Add(counter);
