@@ -38,7 +38,7 @@ namespace tests
             Assert.True(visible);
             Assert.Equal(new Size(200, 100), size);
             Assert.Equal(Color.Green.ToArgb(), tray);
-            Assert.Equal("Version: " + Widget.Version, version);
+            Assert.Equal("Version: 1.0.0", version);
             Assert.True(timerRuns);
         }
     }

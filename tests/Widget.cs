@@ -34,12 +34,10 @@ namespace tests
         }
 
         /// <summary>
-        /// Application.ProductName and ProductVersion as Form1 sees them: under Mono they come from
-        /// the calling assembly when the test host has no entry assembly.
+        /// Application.ProductName as Form1 sees it: under Mono it comes from the calling assembly
+        /// when the test host has no entry assembly.
         /// </summary>
         public static readonly string Product = typeof(Form1).Assembly.GetCustomAttribute<AssemblyProductAttribute>().Product;
-
-        public static readonly string Version = typeof(Form1).Assembly.GetCustomAttribute<AssemblyInformationalVersionAttribute>().InformationalVersion;
 
         public static ApplicationSettingsBase Settings
         {
