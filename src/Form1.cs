@@ -63,8 +63,8 @@ namespace resource
 
         private void Form1_Load(object sender, EventArgs e)
         {
-            // The form stays hidden while it is sized and the counters are built. It is shown at
-            // the end only if Show/Hide was saved as checked.
+            // The form stays hidden while it is sized and the counters are built. It stays shown
+            // only if Show/Hide was saved as checked.
             this.Hide();
 
             Icon = Properties.Resources.iconGreen;
@@ -99,6 +99,12 @@ namespace resource
             {
                 Show();
                 Activate();
+            }
+            else
+            {
+                // Load runs inside the first Show, which makes the form visible once Load returns,
+                // so the hide is posted to run after it.
+                BeginInvoke(new MethodInvoker(Hide));
             }
         }
 

@@ -1,3 +1,4 @@
+using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
 using Xunit;
@@ -27,6 +28,12 @@ namespace tests
                 Widget.Settings.Reload();
 
                 var next = Widget.Load();
+                var shown = Stopwatch.StartNew();
+                while (next.Visible && shown.ElapsedMilliseconds < 5000)
+                {
+                    Application.DoEvents();
+                }
+                Assert.False(next.Visible);
                 Assert.Equal(new Size(300, 170), next.Size);
                 Assert.Equal(new Point(40, 30), next.Location);
                 Assert.True(next.TopMost);
