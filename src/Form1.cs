@@ -652,21 +652,19 @@ namespace resource
                         int conflicts = 0;
                         Icon icon = Properties.Resources.iconGreen;
 
-                        // alarmState uses >= but these checks use >. A value exactly at alarmLevel
-                        // sets alarmState but matches none of them, so the icon stays green. When
-                        // exactly one meter matches, its letter icon is shown; two or more give
-                        // the red icon. Network never raises the alarm.
-                        if ((diskToolStripMenuItem.Checked == true) && (global.diskData > global.alarmLevel))
+                        // When exactly one meter is at or above alarmLevel, its letter icon is
+                        // shown; two or more give the red icon. Network never raises the alarm.
+                        if ((diskToolStripMenuItem.Checked == true) && (global.diskData >= global.alarmLevel))
                         {
                             conflicts++;
                             icon = Properties.Resources.iconD;
                         }
-                        if ((memoryToolStripMenuItem.Checked == true) && (global.memoryData > global.alarmLevel))
+                        if ((memoryToolStripMenuItem.Checked == true) && (global.memoryData >= global.alarmLevel))
                         {
                             conflicts++;
                             icon = Properties.Resources.iconM;
                         }
-                        if ((cPUToolStripMenuItem.Checked == true) && (global.cpuData > global.alarmLevel))
+                        if ((cPUToolStripMenuItem.Checked == true) && (global.cpuData >= global.alarmLevel))
                         {
                             conflicts++;
                             icon = Properties.Resources.iconC;

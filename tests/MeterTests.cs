@@ -92,9 +92,9 @@ namespace tests
         public void AlarmRules()
         {
             var form = AlarmForm();
-            Read(form, 90, 90);
+            Read(form, 89, 89);
             Assert.Equal(Green, Widget.Tray(form));
-            Read(form, 95, 0);
+            Read(form, 90, 0);
             Assert.Equal(LetterM, Widget.Tray(form));
             Read(form, 95, 150);
             Assert.Equal(Red, Widget.Tray(form));
