@@ -134,6 +134,7 @@ namespace resource
                 {
                     autostartToolStripMenuItem.Checked = true;
                 }
+                rk.Close();
             }
             catch
             {
@@ -993,6 +994,7 @@ namespace resource
                     // The false argument makes a missing value a no-op rather than an error.
                     rk.DeleteValue(Application.ProductName, false);
                 }
+                rk.Close();
             }
             catch (Exception g)
             {
