@@ -233,42 +233,42 @@ namespace resource
             this.toolStripOpa100.Name = "toolStripOpa100";
             this.toolStripOpa100.Size = new System.Drawing.Size(121, 26);
             this.toolStripOpa100.Text = "100%";
-            this.toolStripOpa100.Click += new System.EventHandler(this.toolStripMenuItem2_Click);
+            this.toolStripOpa100.Click += new System.EventHandler(this.toolStripOpa100_Click);
             // 
             // toolStripOpa90
             // 
             this.toolStripOpa90.Name = "toolStripOpa90";
             this.toolStripOpa90.Size = new System.Drawing.Size(121, 26);
             this.toolStripOpa90.Text = "90%";
-            this.toolStripOpa90.Click += new System.EventHandler(this.toolStripMenuItem3_Click);
+            this.toolStripOpa90.Click += new System.EventHandler(this.toolStripOpa90_Click);
             // 
             // toolStripOpa80
             // 
             this.toolStripOpa80.Name = "toolStripOpa80";
             this.toolStripOpa80.Size = new System.Drawing.Size(121, 26);
             this.toolStripOpa80.Text = "80%";
-            this.toolStripOpa80.Click += new System.EventHandler(this.toolStripMenuItem4_Click);
+            this.toolStripOpa80.Click += new System.EventHandler(this.toolStripOpa80_Click);
             // 
             // toolStripOpa70
             // 
             this.toolStripOpa70.Name = "toolStripOpa70";
             this.toolStripOpa70.Size = new System.Drawing.Size(121, 26);
             this.toolStripOpa70.Text = "70%";
-            this.toolStripOpa70.Click += new System.EventHandler(this.toolStripMenuItem5_Click);
+            this.toolStripOpa70.Click += new System.EventHandler(this.toolStripOpa70_Click);
             // 
             // toolStripOpa60
             // 
             this.toolStripOpa60.Name = "toolStripOpa60";
             this.toolStripOpa60.Size = new System.Drawing.Size(121, 26);
             this.toolStripOpa60.Text = "60%";
-            this.toolStripOpa60.Click += new System.EventHandler(this.toolStripMenuItem6_Click);
+            this.toolStripOpa60.Click += new System.EventHandler(this.toolStripOpa60_Click);
             // 
             // toolStripOpa50
             // 
             this.toolStripOpa50.Name = "toolStripOpa50";
             this.toolStripOpa50.Size = new System.Drawing.Size(121, 26);
             this.toolStripOpa50.Text = "50%";
-            this.toolStripOpa50.Click += new System.EventHandler(this.toolStripMenuItem7_Click);
+            this.toolStripOpa50.Click += new System.EventHandler(this.toolStripOpa50_Click);
             // 
             // maxRateToolStripMenuItem
             // 

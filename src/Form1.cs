@@ -463,37 +463,37 @@ namespace resource
             TopMost = topToolStripMenuItem.Checked;
         }
 
-        private void toolStripMenuItem2_Click(object sender, EventArgs e)
+        private void toolStripOpa100_Click(object sender, EventArgs e)
         {
             opacitySet(100);
             toolStripOpa100.Checked = true;
         }
 
-        private void toolStripMenuItem3_Click(object sender, EventArgs e)
+        private void toolStripOpa90_Click(object sender, EventArgs e)
         {
             opacitySet(90);
             toolStripOpa90.Checked = true;
         }
 
-        private void toolStripMenuItem4_Click(object sender, EventArgs e)
+        private void toolStripOpa80_Click(object sender, EventArgs e)
         {
             opacitySet(80);
             toolStripOpa80.Checked = true;
         }
 
-        private void toolStripMenuItem5_Click(object sender, EventArgs e)
+        private void toolStripOpa70_Click(object sender, EventArgs e)
         {
             opacitySet(70);
             toolStripOpa70.Checked = true;
         }
 
-        private void toolStripMenuItem6_Click(object sender, EventArgs e)
+        private void toolStripOpa60_Click(object sender, EventArgs e)
         {
             opacitySet(60);
             toolStripOpa60.Checked = true;
         }
 
-        private void toolStripMenuItem7_Click(object sender, EventArgs e)
+        private void toolStripOpa50_Click(object sender, EventArgs e)
         {
             opacitySet(50);
             toolStripOpa50.Checked = true;
