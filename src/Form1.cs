@@ -86,7 +86,7 @@ namespace resource
             // after initFromSettings has set the size and before meretSzamol subtracts it.
             global.titleBarMagas = RectangleToScreen(ClientRectangle).Top - Top;
             meretSzamol();
-            getAvailableRAM();
+            getTotalRAM();
             InitialiseCPUCounter();
             InitializeRAMCounter();
             initDiskCounter();
@@ -332,7 +332,7 @@ namespace resource
             }
         }
 
-        public void getAvailableRAM()
+        public void getTotalRAM()
         {
             ComputerInfo CI = new ComputerInfo();
             // Get Total Memory
