@@ -336,7 +336,7 @@ namespace resource
         {
             ComputerInfo CI = new ComputerInfo();
             // Get Total Memory
-            global.totalRam = (UInt64.Parse(CI.TotalPhysicalMemory.ToString()) / 1024) / 1024;
+            global.totalRam = (CI.TotalPhysicalMemory / 1024) / 1024;
         }
 
         private void initDiskCounter()
