@@ -69,7 +69,7 @@ namespace resource
 
             Icon = Properties.Resources.iconGreen;
 
-            this.MinimumSize = new Size(150, 90);
+            this.MinimumSize = new Size(global.defaultSizeX, global.defaultSizeY);
             contextMenuStrip1.Font = new Font("Segoe UI", 12F, System.Drawing.FontStyle.Bold, GraphicsUnit.Point);
 
             global.moveVolt = false;
