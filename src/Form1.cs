@@ -375,7 +375,6 @@ namespace resource
             float powX = Size.Width;
             float powY = (Size.Height - global.titleBarMagas) / 14.0f;
             float width = powX - (6.0f + 1) * powY;
-            float magas = powY;
 
             float x = powY;
             float y = powY;
