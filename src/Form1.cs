@@ -537,7 +537,7 @@ namespace resource
         {
             bool alarmState = false;
             string text = "";
-            string text2 = "\r\n";
+            string newLine = "\r\n";
 
             try
             {
@@ -560,7 +560,7 @@ namespace resource
                 {
                     if (text != "")
                     {
-                        text += text2;
+                        text += newLine;
                     }
                     // Both values are in MB. Example: 4096 MB available of 16384 total gives 100 -
                     // 25 = 75 %.
@@ -579,7 +579,7 @@ namespace resource
                     pbNet.Value = pbNetValue();
                     if (text != "")
                     {
-                        text += text2;
+                        text += newLine;
                     }
                     // The label uses decimal thousands, while maxRate uses powers of 1024.
                     // Example: 1,500,000 B/s shows as "1.50 Mbyte/s".
@@ -600,7 +600,7 @@ namespace resource
                 {
                     if (text != "")
                     {
-                        text += text2;
+                        text += newLine;
                     }
                     float diskData = global.diskCounter.NextValue();
                     global.diskData = Convert.ToInt32(diskData);
@@ -640,7 +640,7 @@ namespace resource
                 }
                 else
                 {
-                    notifyIcon1.Text = Application.ProductName + text2 + text;
+                    notifyIcon1.Text = Application.ProductName + newLine + text;
                 }
                 // While icon123 is not 0, timer2 owns the tray icon for its countdown, and the
                 // alarm state must not overwrite it.
