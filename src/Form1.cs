@@ -995,9 +995,9 @@ namespace resource
                 }
                 rk.Close();
             }
-            catch (Exception g)
+            catch (Exception ex)
             {
-                MessageBox.Show(g.Message, Application.ProductName + " Error");
+                MessageBox.Show(ex.Message, Application.ProductName + " Error");
             }
         }
 
